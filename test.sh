@@ -1,0 +1,1 @@
+dotnet run example.cs | sed -n 5p | grep -qx FermionThemeManagementBlazorWebAssemblyModule
